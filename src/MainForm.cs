@@ -293,6 +293,7 @@ namespace Crossdoc
             if (b)
             {
                 uGridView1.Set_TreeNodeSelect = gParm;
+                mColumnsSet();
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Crossdoc.クラス;
+using GU = Crossdoc.クラス.AppConfig;
 
 namespace Crossdoc.クラス {
   /// <summary>

@@ -7,7 +7,7 @@ namespace Crossdoc.クラス {
   /// Paths start empty until startup code fills them. The gradient colours are read live by
   /// CustomProfessionalRenderer, so reassigning them restyles toolbars.
   /// </summary>
-  public static class GU {
+  public static class AppConfig {
     public static String StartupPath = String.Empty;
     public static String SettingxmlPatch = String.Empty;
     public static String ComboboxPatch = String.Empty;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;//ストリーム
 using Crossdoc.データセット;
+using GU = Crossdoc.クラス.AppConfig;
 
 namespace Crossdoc.クラス
 {
@@ -596,6 +597,6 @@ namespace Crossdoc.クラス
         /// One table instance is shared by all XML get and set calls on this object, and each call
         /// reloads it from the file.
         /// </summary>
-        private DS.DT_SettingDataTable _SettingDataTable = new DS.DT_SettingDataTable();
+        private CrossdocDataSet.DT_SettingDataTable _SettingDataTable = new CrossdocDataSet.DT_SettingDataTable();
     }
 }

@@ -1297,7 +1297,7 @@ namespace Crossdoc.コントロール
             DialogResult DR = MessageBox.Show("選択行を削除しますか ？", "文書削除",
                                             MessageBoxButtons.YesNoCancel,
                                             MessageBoxIcon.Question);
-            if (DR == DialogResult.Cancel)
+            if (DR != DialogResult.Yes)
             {
                 return;
             }
@@ -1398,7 +1398,7 @@ namespace Crossdoc.コントロール
 
             bindingSource1.EndEdit();
 
-            mレコード更新("",path);
+            mレコード更新("更新",path);
             this.bindingSource1.EndEdit();
 
             int idx = 0;
@@ -1456,7 +1456,7 @@ namespace Crossdoc.コントロール
             dataGridView1.RowsDefaultCellStyle.SelectionBackColor = Color.Empty;
             bool bRtn = false;
 
-            if (gPosition + 1 == bindingSource1.Count)
+            if (gPosition >= bindingSource1.Count)
             {
                 gPosition = 0;
             }
@@ -1597,7 +1597,7 @@ namespace Crossdoc.コントロール
                 uS.Close();
 
                 mProcessStart(openpath);
-                mレコード更新("", path);
+                mレコード更新("起動", path);
                 Application.DoEvents();
             }
             catch (Exception ex)
@@ -1717,7 +1717,7 @@ namespace Crossdoc.コントロール
             string htxt = mHtm出力_ヘッダ(H);
             lines.Add(htxt);
 
-            for (int i = gPosition; i < bindingSource1.Count; i++)
+            for (int i = 0; i < bindingSource1.Count; i++)
             {
                 bindingSource1.Position = i;
                 DataRowView rec = (DataRowView)bindingSource1.Current;

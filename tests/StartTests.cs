@@ -1,0 +1,27 @@
+using System.IO;
+using System.Windows.Forms;
+using Crossdoc.クラス;
+using Crossdoc.コントロール;
+using Crossdoc.データセット;
+using Xunit;
+using static Crossdoc.Tests.TestHelper;
+
+namespace Crossdoc.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void Start_WritesDefaults_CreatesRoot_ShowsTree()
+        {
+            string dir = mTempDir();
+            MainForm form = mStart(dir);
+
+            Assert.True(File.Exists(Path.Combine(dir, "Setting.xml")));
+            Assert.Equal("CrossDocument", new SUB().mXmlStrGet(AppConfig.SettingxmlPatch, "StartDirectory", ""));
+            Assert.True(Directory.Exists(Path.Combine(dir, "CrossDocument")));
+            TreeView tree = mFind<TreeView>(mFind<UTreeView>(form, "uTreeView1"), "treeView1");
+            Assert.Equal("CrossDocument", tree.Nodes[0].Text);
+            mClose(form);
+        }
+    }
+}
