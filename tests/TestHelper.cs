@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Crossdoc;
@@ -39,10 +40,18 @@ namespace Crossdoc.Tests
             return form;
         }
 
+        private static System.Collections.Generic.List<Timer> gTimers = new System.Collections.Generic.List<Timer>();
+
+        /// <summary>Closes the form as the user does, and drops any answer that was not asked for.</summary>
         public static void mClose(Form pForm)
         {
             pForm.Close();
             Application.DoEvents();
+            foreach (Timer timer in gTimers)
+            {
+                timer.Dispose();
+            }
+            gTimers.Clear();
         }
 
         /// <summary>Runs pAction once on the first open form of type T, from a timer, so a ShowDialog can be answered.</summary>
@@ -54,21 +63,31 @@ namespace Crossdoc.Tests
         /// <summary>Answers the next MessageBox with pResult.</summary>
         public static void mOnMessageBox(DialogResult pResult)
         {
-            mOnForm(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = pResult);
+            mOnForm(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                foreach (Control c in f.Controls)
+                {
+                    if (c is Button && c.Text == pResult.ToString())
+                    {
+                        ((Button)c).PerformClick();
+                        return;
+                    }
+                }
+            });
         }
 
         private static void mOnForm(Predicate<Form> pMatch, Action<Form> pAction)
         {
             Timer timer = new Timer();
+            gTimers.Add(timer);
             timer.Interval = 50;
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (pMatch(f) && f.Visible)
                     {
                         timer.Stop();
-                        timer.Dispose();
                         pAction(f);
                         return;
                     }
@@ -82,9 +101,35 @@ namespace Crossdoc.Tests
             return (T)pRoot.Controls.Find(pName, true)[0];
         }
 
-        public static ToolStripItem mItem(Control pRoot, string pToolStrip, string pItem)
+        /// <summary>A tool strip item of MainForm's own tool strip.</summary>
+        public static ToolStripItem mMainItem(Control pForm, string pItem)
         {
-            return mFind<ToolStrip>(pRoot, pToolStrip).Items.Find(pItem, true)[0];
+            return ((ToolStrip)mField(pForm, "toolStrip1")).Items[pItem];
+        }
+
+        /// <summary>A tool strip item of the grid pane (UGridView), from any of its tool strips.</summary>
+        public static ToolStripItem mGridItem(Control pForm, string pItem)
+        {
+            foreach (string strip in new[] { "toolStrip1", "toolStrip3" })
+            {
+                ToolStripItem[] items = ((ToolStrip)mField(mFind<UGridView>(pForm, "uGridView1"), strip)).Items.Find(pItem, true);
+                if (items.Length > 0)
+                {
+                    return items[0];
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The node reached from the root node through the folder names given.</summary>
+        public static TreeNode mNode(TreeView pTree, params string[] pNames)
+        {
+            TreeNode node = pTree.Nodes[0];
+            foreach (string name in pNames)
+            {
+                node = node.Nodes.Cast<TreeNode>().First(n => n.Text == name);
+            }
+            return node;
         }
 
         public static DataGridView mGrid(Control pRoot)
