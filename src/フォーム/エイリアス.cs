@@ -66,11 +66,7 @@ namespace Crossdoc.フォーム
             {
                 if (row.IsNewRow) continue;
 
-                // Pathが空の行はUGridViewの置換で例外になるので保存しません
-                string vPath = Convert.ToString(row.Cells["Path"].Value);
-                if (vPath == string.Empty) continue;
-
-                DT_Alias.Rows.Add(vPath, Convert.ToString(row.Cells["Alias"].Value));
+                DT_Alias.Rows.Add(Convert.ToString(row.Cells["Path"].Value), Convert.ToString(row.Cells["Alias"].Value));
             }
 
             DT_Alias.WriteXml(gAliasPath);
