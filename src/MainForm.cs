@@ -80,6 +80,7 @@ namespace Crossdoc
 
             toolStripStatusLabel_物理.Text = gParm.SelectFullPath;
 
+            this.splitContainer2.Panel1Collapsed = false;
             this.splitContainer2.Panel2Collapsed=true;
         }
 
@@ -90,6 +91,7 @@ namespace Crossdoc
 
             uGridView1.Set_R切替 = true;
 
+            this.splitContainer2.Panel1Collapsed = false;
             this.splitContainer2.Panel2Collapsed = true;
         }
 
@@ -328,14 +330,15 @@ namespace Crossdoc
         {
             if (toolStripComboBox_Amazon検索.Text != string.Empty)
             {
-                // Collapsing the grid pane makes the browser pane fill splitContainer2. The two
-                // Collapsed flags cannot both be true, so the else branch below gives the whole
-                // area back to the grid.
+                // Collapsing the grid pane makes the browser pane fill splitContainer2. The else
+                // branch below gives the whole area back to the grid; Mono lets both Collapsed
+                // flags be true, so the grid pane is uncollapsed first.
                 splitContainer2.Panel1Collapsed = true;
                 mAmazonss();
             }
             else
             {
+                splitContainer2.Panel1Collapsed = false;
                 splitContainer2.Panel2Collapsed = true;
             }
         }
@@ -351,6 +354,7 @@ namespace Crossdoc
                 }
                 else
                 {
+                    splitContainer2.Panel1Collapsed = false;
                     splitContainer2.Panel2Collapsed = true;
                 }
             }
