@@ -162,12 +162,9 @@ namespace Crossdoc.Tests
             mRegister(form, Path.Combine(dir, "a.txt"));
 
             mGridItem(form, "toolStripButton_上").PerformClick();
-            TextBox title = mFind<TextBox>(grid, "textBox_タイトル");
-            title.Text = "New title";
-            title.DataBindings[0].WriteValue();
+            mType(mFind<TextBox>(grid, "textBox_タイトル"), "New title");
             ComboBox no = mFind<ComboBox>(grid, "comboBox_NO");
-            no.Text = "N-7";
-            no.DataBindings[0].WriteValue();
+            mType(no, "N-7");
             mFind<Button>(grid, "button_更新").PerformClick();
 
             DataRow entry = mEntry(Path.Combine(dir, "CrossDocument", "a.txt.xml"))[0];

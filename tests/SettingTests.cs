@@ -140,9 +140,7 @@ namespace Crossdoc.Tests
             UGridView pane = mFind<UGridView>(form, "uGridView1");
             mRegister(form, Path.Combine(dir, "a.txt"));
             mGridItem(form, "toolStripButton_上").PerformClick();
-            ComboBox user5 = mFind<ComboBox>(pane, "comboBox_User5");
-            user5.Text = "u5";
-            user5.DataBindings[0].WriteValue();
+            mType(mFind<ComboBox>(pane, "comboBox_User5"), "u5");
             mFind<Button>(pane, "button_更新").PerformClick();
             mMainItem(form, "toolStripComboBox_Amazon検索").Text = "kw";
             mMainItem(form, "toolStripButton2").PerformClick();

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Crossdoc.クラス;
 using Crossdoc.コントロール;
@@ -22,6 +23,8 @@ namespace Crossdoc.Tests
             Assert.True(Directory.Exists(Path.Combine(dir, "CrossDocument")));
             TreeView tree = mFind<TreeView>(mFind<UTreeView>(form, "uTreeView1"), "treeView1");
             Assert.Equal("CrossDocument", tree.Nodes[0].Text);
+            Assert.True(File.Exists(Path.Combine(dir, "CrossDocument", "Columns.dat")));
+            Assert.Contains("タイトル", ((ToolStripComboBox)mMainItem(form, "toolStripComboBox_Filter項目")).Items.Cast<object>());
             mClose(form);
         }
 

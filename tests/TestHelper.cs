@@ -96,6 +96,13 @@ namespace Crossdoc.Tests
             timer.Start();
         }
 
+        /// <summary>Types pText into a bound box of the detail pane and leaves it, so the entry's row takes it.</summary>
+        public static void mType(Control pBox, string pText)
+        {
+            pBox.Text = pText;
+            pBox.DataBindings[0].WriteValue();
+        }
+
         public static T mFind<T>(Control pRoot, string pName) where T : Control
         {
             return (T)pRoot.Controls.Find(pName, true)[0];

@@ -14,9 +14,6 @@ namespace Crossdoc.コントロール
         private string gRootTaitol = string.Empty;
         private string gRootPath = string.Empty;
 
-        // Mono's WebBrowser keeps Url null (it has no engine), so the last URL is kept here.
-        private string gURL = string.Empty;
-
         // True while Set_RootFolderName fills the root combo, so its SelectedIndexChanged is not
         // taken as a switch by the user.
         private bool gComboSet = false;
@@ -43,11 +40,10 @@ namespace Crossdoc.コントロール
         {
             set
             {
-                gURL = value;
                 // Mono's WebBrowser has no engine; a failing Navigate must not stop the start.
                 try
                 {
-                    webBrowser1.Navigate(gURL);
+                    webBrowser1.Navigate(value);
                 }
                 catch
                 {
