@@ -107,7 +107,7 @@ namespace Crossdoc.Tests
         }
 
         [Fact]
-        public void Options_ShowsSettingsWithTheirDescriptions_SavesThem_AndRecoloursTheToolbarAtOnce()
+        public void Options_ShowsSettingsWithTheirDescriptions_SavesThem_AndRecoloursTheToolbarAtOnceAndAtTheNextStart()
         {
             string dir = mTempDir();
             MainForm form = mStart(dir);
@@ -128,6 +128,12 @@ namespace Crossdoc.Tests
             Assert.Equal(20, rows);
             Assert.Equal(3, new SUB().mXmlIntGet(AppConfig.SettingxmlPatch, "ToolStripColor", 0));
             Assert.Equal(Color.GreenYellow, AppConfig.ToolStripGradientBegin);
+            mClose(form);
+
+            new SUB().mToolStripColorSet(1);
+            form = mStart(dir);
+            Assert.Equal(Color.GreenYellow, AppConfig.ToolStripGradientBegin);
+            Assert.IsType<CustomProfessionalRenderer>(((ToolStripProfessionalRenderer)ToolStripManager.Renderer).ColorTable);
             mClose(form);
         }
 
