@@ -88,9 +88,7 @@ namespace Crossdoc.Tests
         public void RegisteringAgain_AsksBeforeOverwriting()
         {
             string dir = mTempDir();
-            File.WriteAllText(Path.Combine(dir, "a.txt"), "a");
-            MainForm form = mStart(dir);
-            mRegister(form, Path.Combine(dir, "a.txt"));
+            MainForm form = mStartWith(dir, "a");
 
             mOnForm<UGridView_取込>(f =>
             {
@@ -156,10 +154,8 @@ namespace Crossdoc.Tests
         public void EditedValues_AreWrittenToTheEntry_AndListedAfterReloading()
         {
             string dir = mTempDir();
-            File.WriteAllText(Path.Combine(dir, "a.txt"), "a");
-            MainForm form = mStart(dir);
+            MainForm form = mStartWith(dir, "a");
             UGridView grid = mFind<UGridView>(form, "uGridView1");
-            mRegister(form, Path.Combine(dir, "a.txt"));
 
             mGridItem(form, "toolStripButton_上").PerformClick();
             mType(mFind<TextBox>(grid, "textBox_タイトル"), "New title");
@@ -184,12 +180,7 @@ namespace Crossdoc.Tests
             string dir = mTempDir();
             string root = Path.Combine(dir, "CrossDocument");
             Directory.CreateDirectory(Path.Combine(root, "sub"));
-            foreach (string name in new[] { "a.txt", "b.txt", "c.txt" })
-            {
-                File.WriteAllText(Path.Combine(dir, name), name);
-            }
-            MainForm form = mStart(dir);
-            mRegister(form, Path.Combine(dir, "a.txt"), Path.Combine(dir, "b.txt"), Path.Combine(dir, "c.txt"));
+            MainForm form = mStartWith(dir, "a", "b", "c");
             DataGridView rows = mGrid(form);
             mGridItem(form, "toolStripButton_MultiSelect").PerformClick();
 
@@ -237,12 +228,7 @@ namespace Crossdoc.Tests
         public void HtmlExport_ListsEveryListedEntry_EvenAfterATextSearch()
         {
             string dir = mTempDir();
-            foreach (string name in new[] { "first.txt", "second.txt", "third.txt" })
-            {
-                File.WriteAllText(Path.Combine(dir, name), name);
-            }
-            MainForm form = mStart(dir);
-            mRegister(form, Path.Combine(dir, "first.txt"), Path.Combine(dir, "second.txt"), Path.Combine(dir, "third.txt"));
+            MainForm form = mStartWith(dir, "first", "second", "third");
             mMainItem(form, "toolStripComboBox_文字列検索").Text = "third";
             mMainItem(form, "toolStripButton_文字列検索").PerformClick();
 

@@ -11,22 +11,10 @@ namespace Crossdoc.Tests
     /// <summary>Jobs 6 to 8: find text, column filter and the Amazon search.</summary>
     public class SearchTests
     {
-        private static MainForm mStartWith(params string[] pTitles)
-        {
-            string dir = mTempDir();
-            foreach (string title in pTitles)
-            {
-                File.WriteAllText(Path.Combine(dir, title + ".txt"), title);
-            }
-            MainForm form = mStart(dir);
-            mRegister(form, pTitles.Select(t => Path.Combine(dir, t + ".txt")).ToArray());
-            return form;
-        }
-
         [Fact]
         public void FindText_SelectsEachMatchInTurn_RoundTheList_InPink()
         {
-            MainForm form = mStartWith("x one", "x two", "X three");
+            MainForm form = mStartWith(mTempDir(), "x one", "x two", "X three");
             DataGridView grid = mGrid(form);
             int[] found = new int[4];
 
@@ -46,7 +34,7 @@ namespace Crossdoc.Tests
         [Fact]
         public void ColumnFilter_ListsOnlyEqualEntries_AndNoneOrEmptyShowsAllAgain()
         {
-            MainForm form = mStartWith("alpha", "beta");
+            MainForm form = mStartWith(mTempDir(), "alpha", "beta");
             ToolStripComboBox column = (ToolStripComboBox)mMainItem(form, "toolStripComboBox_Filter項目");
             ToolStripItem text = mMainItem(form, "toolStripComboBox_Filter検索");
 

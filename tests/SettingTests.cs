@@ -26,9 +26,7 @@ namespace Crossdoc.Tests
         public void RowColourAndBoldItalic_AreWrittenToTheEntry_AndShownAfterReloading()
         {
             string dir = mTempDir();
-            File.WriteAllText(Path.Combine(dir, "a.txt"), "a");
-            MainForm form = mStart(dir);
-            mRegister(form, Path.Combine(dir, "a.txt"));
+            MainForm form = mStartWith(dir, "a");
             ToolStripSplitButton colour = (ToolStripSplitButton)mGridItem(form, "toolStripSplitButton_フォントの色");
             ToolStripSplitButton style = (ToolStripSplitButton)mGridItem(form, "toolStripSplitButton_FontBold");
 
@@ -76,12 +74,7 @@ namespace Crossdoc.Tests
         public void ColumnWidthAndSort_AreKeptInColumnsDat()
         {
             string dir = mTempDir();
-            foreach (string name in new[] { "a.txt", "b.txt" })
-            {
-                File.WriteAllText(Path.Combine(dir, name), name);
-            }
-            MainForm form = mStart(dir);
-            mRegister(form, Path.Combine(dir, "a.txt"), Path.Combine(dir, "b.txt"));
+            MainForm form = mStartWith(dir, "a", "b");
             DataGridView grid = mGrid(form);
 
             grid.Columns["タイトル"].Width = 250;
@@ -141,10 +134,8 @@ namespace Crossdoc.Tests
         public void Close_SavesHistoriesGridSettingsAndLayout_AndTheNextStartReadsThemBack()
         {
             string dir = mTempDir();
-            File.WriteAllText(Path.Combine(dir, "a.txt"), "a");
-            MainForm form = mStart(dir);
+            MainForm form = mStartWith(dir, "a");
             UGridView pane = mFind<UGridView>(form, "uGridView1");
-            mRegister(form, Path.Combine(dir, "a.txt"));
             mGridItem(form, "toolStripButton_上").PerformClick();
             mType(mFind<ComboBox>(pane, "comboBox_User5"), "u5");
             mFind<Button>(pane, "button_更新").PerformClick();

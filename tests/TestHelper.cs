@@ -144,6 +144,18 @@ namespace Crossdoc.Tests
             return mFind<DataGridView>(mFind<UGridView>(pRoot, "uGridView1"), "dataGridView1");
         }
 
+        /// <summary>Starts on pDir with a file "&lt;title&gt;.txt" for each title registered in the root folder.</summary>
+        public static MainForm mStartWith(string pDir, params string[] pTitles)
+        {
+            foreach (string title in pTitles)
+            {
+                File.WriteAllText(Path.Combine(pDir, title + ".txt"), title);
+            }
+            MainForm form = mStart(pDir);
+            mRegister(form, pTitles.Select(t => Path.Combine(pDir, t + ".txt")).ToArray());
+            return form;
+        }
+
         /// <summary>Registers files into the selected folder as a drop on the grid does, with "register all".</summary>
         public static void mRegister(MainForm pForm, params string[] pPaths)
         {

@@ -75,12 +75,8 @@ namespace Crossdoc.Tests
         [Fact]
         public void NarrowingText_ListsOnlyEntriesWhoseTitleHoldsIt_AnyCase()
         {
-            string dir = mTempDir();
-            File.WriteAllText(Path.Combine(dir, "Alpha.txt"), "a");
-            File.WriteAllText(Path.Combine(dir, "beta.txt"), "b");
-            MainForm form = mStart(dir);
+            MainForm form = mStartWith(mTempDir(), "Alpha", "beta");
             UTreeView pane = mFind<UTreeView>(form, "uTreeView1");
-            mRegister(form, Path.Combine(dir, "Alpha.txt"), Path.Combine(dir, "beta.txt"));
             Assert.Equal(2, mGrid(form).Rows.Count);
 
             mFind<TextBox>(pane, "textBox_絞込").Text = "aLP";
