@@ -123,8 +123,6 @@ namespace Crossdoc
 
             Application.DoEvents();
 
-            gRootFolderName = gSUB.mXmlStrGet(AppConfig.SettingxmlPatch, "StartDirectory", "CrossDocument");
-
             Crossdoc.フォーム.Splash f=new Crossdoc.フォーム.Splash();
             f.Set_文字列 = gRootFolderName;
             f.Show();

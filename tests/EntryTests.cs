@@ -2,6 +2,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Crossdoc.クラス;
 using Crossdoc.コントロール;
 using Crossdoc.データセット;
 using Crossdoc.フォーム;
@@ -99,6 +100,26 @@ namespace Crossdoc.Tests
             mCall(mFind<UGridView>(form, "uGridView1"), "m取込_文書", new object[] { new[] { Path.Combine(dir, "a.txt") } });
 
             Assert.Equal("a", mEntry(Path.Combine(dir, "CrossDocument", "a.txt.xml"))[0]["タイトル"]);
+            mClose(form);
+        }
+
+        [Fact]
+        public void RegisteringTheLastFileAlone_KeepsTheTypedNoAndUserValuesInTheHistory()
+        {
+            string dir = mTempDir();
+            File.WriteAllText(Path.Combine(dir, "a.txt"), "a");
+            MainForm form = mStart(dir);
+            mOnForm<UGridView_取込>(f =>
+            {
+                mFind<ComboBox>(f, "comboBox_NO").Text = "N-9";
+                mFind<ComboBox>(f, "comboBox_USER5").Text = "u5";
+                mFind<Button>(f, "button_OK").PerformClick();
+            });
+            mCall(mFind<UGridView>(form, "uGridView1"), "m取込_文書", new object[] { new[] { Path.Combine(dir, "a.txt") } });
+
+            Assert.True(File.Exists(Path.Combine(dir, "CrossDocument", "a.txt.xml")));
+            Assert.Contains("N-9", new SUB().mComboBoxRead(AppConfig.ComboboxPatch, "NO"));
+            Assert.Contains("u5", new SUB().mComboBoxRead(AppConfig.ComboboxPatch, "User5"));
             mClose(form);
         }
 

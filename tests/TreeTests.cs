@@ -70,6 +70,11 @@ namespace Crossdoc.Tests
             form = mStart(dir);
             Assert.Equal("Other", mTree(form).Nodes[0].Text);
             mClose(form);
+
+            Directory.Delete(Path.Combine(dir, "Other"), true);
+            form = mStart(dir);
+            Assert.Equal("CrossDocument", mTree(form).Nodes[0].Text);
+            mClose(form);
         }
 
         [Fact]
@@ -114,6 +119,40 @@ namespace Crossdoc.Tests
             Assert.True(rootRefused);
             Assert.Equal(new[] { "new" }, Directory.GetDirectories(Path.Combine(dir, "CrossDocument")).Select(Path.GetFileName));
             Assert.Equal("new", mTree(form).Nodes[0].Nodes[0].Text);
+            mClose(form);
+        }
+
+        [Fact]
+        public void FolderEdit_RenamesAFolder_KeepsWorkingOnTheNewName_AndRefusesATakenName()
+        {
+            string dir = mTempDir();
+            string root = Path.Combine(dir, "CrossDocument");
+            Directory.CreateDirectory(Path.Combine(root, "a"));
+            Directory.CreateDirectory(Path.Combine(root, "b"));
+            MainForm form = mStart(dir);
+            mOnForm<UTreeView_DirEdit>(f =>
+            {
+                TreeView tree = mFind<TreeView>(f, "treeView1");
+                tree.SelectedNode = mNode(tree, "a");
+                mFind<RadioButton>(f, "radioButton_修正").Checked = true;
+                mFind<TextBox>(f, "textBox1").Text = "c";
+                mFind<Button>(f, "button_処理").PerformClick();
+                mFind<RadioButton>(f, "radioButton_追加").Checked = true;
+                mFind<TextBox>(f, "textBox1").Text = "x";
+                mFind<Button>(f, "button_処理").PerformClick();
+
+                mFind<RadioButton>(f, "radioButton_修正").Checked = true;
+                mFind<TextBox>(f, "textBox1").Text = "b";
+                mOnMessageBox(DialogResult.OK);
+                mFind<Button>(f, "button_処理").PerformClick();
+                Assert.Equal("c", tree.SelectedNode.Text);
+                f.Close();
+            });
+            mFind<Button>(mFind<UTreeView>(form, "uTreeView1"), "button_フォルダ編集").PerformClick();
+
+            Assert.True(Directory.Exists(Path.Combine(root, "c", "x")));
+            Assert.False(Directory.Exists(Path.Combine(root, "a")));
+            Assert.True(Directory.Exists(Path.Combine(root, "b")));
             mClose(form);
         }
 

@@ -41,7 +41,7 @@ namespace Crossdoc.クラス
             vNode = pTreeView.Nodes.Add(pRootTaitol);//ﾙｰﾄﾉｰﾄﾞ
 
             // The whole directory tree under pRootPath is walked eagerly, all levels at once. A
-            // folder that GetDirectories cannot read throws out of this call.
+            // folder that GetDirectories may not read is shown without subfolders.
             vNode = mTreeViewSet(pRootPath, vNode);
 
             vNode.Expand();
@@ -89,7 +89,14 @@ namespace Crossdoc.クラス
             DirectoryInfo dirInfo = new DirectoryInfo(pRoot);
             DirectoryInfo[] dirInfos;
 
-            dirInfos = dirInfo.GetDirectories();
+            try
+            {
+                dirInfos = dirInfo.GetDirectories();
+            }
+            catch (UnauthorizedAccessException)
+            {
+                dirInfos = new DirectoryInfo[0];
+            }
 
             return dirInfos;
         }

@@ -794,7 +794,8 @@ namespace Crossdoc.コントロール
             dataGridView1.Rows[this.bindingSource1.Position].DefaultCellStyle.ForeColor = lColor;
 
             DataRowView rec = (DataRowView)bindingSource1.Current;
-            string path = gParm.SelectFullPath + @"\" + rec.Row["ファイル名"].ToString() + @"." + rec.Row["拡張子"].ToString() + @".xml";
+            string extension = rec.Row["拡張子"].ToString();
+            string path = gParm.SelectFullPath + @"\" + rec.Row["ファイル名"].ToString() + (extension != string.Empty ? @"." + extension : string.Empty) + @".xml";
            
             try
             {
@@ -1262,7 +1263,8 @@ namespace Crossdoc.コントロール
             }
 
             DataRowView rec = (DataRowView)bindingSource1.Current;
-            string path = gParm.SelectFullPath + @"\" + rec.Row["ファイル名"].ToString() + @"." + rec.Row["拡張子"].ToString() + @".xml";
+            string extension = rec.Row["拡張子"].ToString();
+            string path = gParm.SelectFullPath + @"\" + rec.Row["ファイル名"].ToString() + (extension != string.Empty ? @"." + extension : string.Empty) + @".xml";
             try
             {
                 if (File.Exists(path))

@@ -97,6 +97,7 @@ namespace Crossdoc.コントロール
                 textBox_タイトル.Text = string.Empty;
                 textBox_説明.Text = string.Empty;
             }
+            this.mComboBoxSet();
             if (this.listView1.Items.Count == 0)
             {
                 this.mComboBoxWrite();
@@ -109,8 +110,6 @@ namespace Crossdoc.コントロール
                 // button.
                 this.listView1.Items[0].Selected = true;
             }
-
-            this.mComboBoxSet();
         }
 
         /// <summary>
@@ -125,6 +124,10 @@ namespace Crossdoc.コントロール
             }
 
             listView1.Focus();
+            // The loop runs window messages between files, so the register buttons are off
+            // until it ends.
+            this.button_OK.Enabled = false;
+            this.button_全て登録.Enabled = false;
 
             // The loop walks backwards because removing item i shifts only the items after it, and
             // those have already been visited. Every file gets the same NO and User values, and
@@ -318,6 +321,7 @@ namespace Crossdoc.コントロール
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString());
+                return retCode;                                  // 行が作れない時は既存の登録を残します
             }
 
             DT_Cross.WriteXml(Save);

@@ -183,9 +183,8 @@ namespace Crossdoc.コントロール
 			button_処理.Enabled = true;
 			this.button_処理.Text = "修正処理";
 			this.label1.Text = "修正するフォルダ名：";
-			// The root is recognised by comparing the selected folder's last name with the root
-			// title.
-			if(this.gRootDirName == this.gSelectLastDirName)
+			// The root is recognised by its full path, so a subfolder named like the root is not.
+			if(this.gRootPath == this.gSelectFullPath)
 			{
 			    this.textBox1.ReadOnly = true;
 				this.textBox1.Text     = "ルートフォルダは修正できません。";
@@ -202,7 +201,7 @@ namespace Crossdoc.コントロール
 			this.textBox1.ReadOnly = true;
 			this.button_処理.Text = "削除処理";
 			this.label1.Text = "削除するフォルダ名：";
-			if(this.gRootDirName == this.gSelectLastDirName)
+			if(this.gRootPath == this.gSelectFullPath)
 			{
 				this.textBox1.Text = "ルートフォルダは削除できません。";
 				button_処理.Enabled  = false; 
@@ -220,7 +219,7 @@ namespace Crossdoc.コントロール
 			this.button_処理.Text = "移動処理";
 			button_処理.Enabled = true;
 			this.label1.Text = "移動するフォルダ名：";
-			if(this.gRootDirName == this.gSelectLastDirName)
+			if(this.gRootPath == this.gSelectFullPath)
 			{
 				this.textBox1.Text = "ルートフォルダは移動できません。";
 				button_処理.Enabled  = false;
@@ -285,6 +284,11 @@ namespace Crossdoc.コントロール
 				return;
 			}
 			string addPath = this.gSelectFullPath + @"\" + this.textBox1.Text;
+			if(Directory.Exists(addPath))
+			{
+				MessageBox.Show("同じ名前のフォルダが既にあります。");
+				return;
+			}
 			try
 			{
 				Directory.CreateDirectory(addPath);
@@ -337,6 +341,7 @@ namespace Crossdoc.コントロール
 			{
 				System.IO.Directory.Move(this.gSelectFullPath,path);
 				this.gSelectNode.Text = this.textBox1.Text;
+				this.treeView1_AfterSelect(this.treeView1, new TreeViewEventArgs(this.gSelectNode));
 			}	
 			catch(System.UnauthorizedAccessException)
 			{
@@ -350,12 +355,15 @@ namespace Crossdoc.コントロール
 			{
 				MessageBox.Show("指定されたパスが無効です");
 			}
+			catch(System.IO.IOException)
+			{
+				MessageBox.Show("path によって指定されたディレクトリが、読み取り専用であるか、空ではありません。" + @"または" + "名前と位置が path で指定したのと同一のファイルが存在します。");
+			}
 		}
 		//Delete処理
 		private void mDirectory削除処理()
 		{
-			// This is a second guard against deleting the root, checked by full path and not by
-			// name.
+			// This is a second guard against deleting the root.
 			if(this.gRootPath == this.gSelectFullPath)
 			{
 				return;
