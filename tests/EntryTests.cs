@@ -250,6 +250,8 @@ namespace Crossdoc.Tests
         {
             string dir = mTempDir();
             MainForm form = mStartWith(dir, "first", "second", "third");
+            Directory.CreateDirectory(Path.Combine(dir, "folder"));
+            mRegister(form, Path.Combine(dir, "folder"));
             mMainItem(form, "toolStripComboBox_文字列検索").Text = "third";
             mMainItem(form, "toolStripButton_文字列検索").PerformClick();
 
@@ -260,6 +262,7 @@ namespace Crossdoc.Tests
             Assert.Contains(">first</a>", htm);
             Assert.Contains(">second</a>", htm);
             Assert.Contains("<a href=\"" + dir + "\\third.txt\">third</a>", htm);
+            Assert.Contains("<a href=\"" + Path.Combine(dir, "folder") + "\">folder</a>", htm);
             mClose(form);
         }
     }

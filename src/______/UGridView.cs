@@ -1726,9 +1726,13 @@ namespace Crossdoc.コントロール
 
                 M[0] = rec.Row["NO"].ToString();
                 M[1] = rec.Row["タイトル"].ToString();
-                string urlPath = rec.Row["パス"].ToString()
-                                + @"\" + rec.Row["ファイル名"].ToString()
-                                + @"." + rec.Row["拡張子"].ToString();
+                // A folder or .url entry keeps its whole target in パス, as opening reads it.
+                string extension = rec.Row["拡張子"].ToString();
+                string urlPath = rec.Row["パス"].ToString();
+                if ((extension != "url") && (extension != string.Empty))
+                {
+                    urlPath += @"\" + rec.Row["ファイル名"].ToString() + @"." + extension;
+                }
                 M[2] = urlPath;
                 M[3] = rec.Row["説明"].ToString();
                 M[4] = rec.Row["User1"].ToString();
