@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;//ストリーム
 using Crossdoc.データセット;
-using GU = Crossdoc.クラス.AppConfig;
 
 namespace Crossdoc.クラス
 {
@@ -34,11 +33,9 @@ namespace Crossdoc.クラス
             // The tree is rebuilt from scratch on each call.
             pTreeView.Nodes.Clear();//初期化
 
-            TreeNode vNode = new TreeNode();
-            vNode.Nodes.Clear();
             // The root must be added to the TreeView before filling it. vNode.TreeView is used
             // below and is only set once the node belongs to a view.
-            vNode = pTreeView.Nodes.Add(pRootTaitol);//ﾙｰﾄﾉｰﾄﾞ
+            TreeNode vNode = pTreeView.Nodes.Add(pRootTaitol);//ﾙｰﾄﾉｰﾄﾞ
 
             // The whole directory tree under pRootPath is walked eagerly, all levels at once. A
             // folder that GetDirectories may not read is shown without subfolders.
@@ -56,7 +53,7 @@ namespace Crossdoc.クラス
         /// <returns></returns>
         private TreeNode mTreeViewSet(string pRoot, TreeNode pTreeNode)
         {
-            TreeNode vNode = new TreeNode();
+            TreeNode vNode;
             foreach (DirectoryInfo wDirInfo in mDirInfo(pRoot))
             {
 
@@ -524,36 +521,36 @@ namespace Crossdoc.クラス
             switch (pColorNo)
             {
                 case 1:
-                    GU.ToolStripGradientBegin = Color.WhiteSmoke;
-                    GU.ToolStripGradientMiddle = Color.LightGray;
-                    GU.ToolStripGradientEnd = Color.Silver;
+                    AppConfig.ToolStripGradientBegin = Color.WhiteSmoke;
+                    AppConfig.ToolStripGradientMiddle = Color.LightGray;
+                    AppConfig.ToolStripGradientEnd = Color.Silver;
                     break;
                 case 2:
-                    GU.ToolStripGradientBegin = Color.LightSteelBlue;
-                    GU.ToolStripGradientMiddle = Color.CornflowerBlue;
-                    GU.ToolStripGradientEnd = Color.RoyalBlue;
+                    AppConfig.ToolStripGradientBegin = Color.LightSteelBlue;
+                    AppConfig.ToolStripGradientMiddle = Color.CornflowerBlue;
+                    AppConfig.ToolStripGradientEnd = Color.RoyalBlue;
                     break;
                 case 3:
-                    GU.ToolStripGradientBegin = Color.GreenYellow;
-                    GU.ToolStripGradientMiddle = Color.Chartreuse;
-                    GU.ToolStripGradientEnd = Color.LawnGreen;
+                    AppConfig.ToolStripGradientBegin = Color.GreenYellow;
+                    AppConfig.ToolStripGradientMiddle = Color.Chartreuse;
+                    AppConfig.ToolStripGradientEnd = Color.LawnGreen;
                     break;
                 case 4:
-                    GU.ToolStripGradientBegin = Color.Thistle;
-                    GU.ToolStripGradientMiddle = Color.Plum;
-                    GU.ToolStripGradientEnd = Color.Violet;
+                    AppConfig.ToolStripGradientBegin = Color.Thistle;
+                    AppConfig.ToolStripGradientMiddle = Color.Plum;
+                    AppConfig.ToolStripGradientEnd = Color.Violet;
                     break;
                 case 5:
-                    GU.ToolStripGradientBegin = Color.LightPink;
-                    GU.ToolStripGradientMiddle = Color.Pink;
-                    GU.ToolStripGradientEnd = Color.HotPink;
+                    AppConfig.ToolStripGradientBegin = Color.LightPink;
+                    AppConfig.ToolStripGradientMiddle = Color.Pink;
+                    AppConfig.ToolStripGradientEnd = Color.HotPink;
                     break;
 
                 // Any number other than 1..5, including 0, gets the same grey scheme as case 1.
                 default:
-                    GU.ToolStripGradientBegin = Color.WhiteSmoke;
-                    GU.ToolStripGradientMiddle = Color.LightGray;
-                    GU.ToolStripGradientEnd = Color.Silver;
+                    AppConfig.ToolStripGradientBegin = Color.WhiteSmoke;
+                    AppConfig.ToolStripGradientMiddle = Color.LightGray;
+                    AppConfig.ToolStripGradientEnd = Color.Silver;
                     break;
 
 
