@@ -56,8 +56,6 @@ namespace Crossdoc
 
         private void uGridView1_aGridRowSelect(object sender, EventArgs e)
         {
-            string ad = uGridView1.Get_Taitol;
-
             toolStripStatusLabel_物理.Text = gParm.SelectFullPath;
         }
 
@@ -332,7 +330,7 @@ namespace Crossdoc
                 // branch below gives the whole area back to the grid; Mono lets both Collapsed
                 // flags be true, so the grid pane is uncollapsed first.
                 splitContainer2.Panel1Collapsed = true;
-                mAmazonss();
+                mAmazon検索();
             }
             else
             {
@@ -348,7 +346,7 @@ namespace Crossdoc
                 if (toolStripComboBox_Amazon検索.Text != string.Empty)
                 {
                     splitContainer2.Panel1Collapsed = true;
-                    mAmazonss();
+                    mAmazon検索();
                 }
                 else
                 {
@@ -436,42 +434,42 @@ namespace Crossdoc
 
             // Each entry is "key,default value,description" separated by commas, and is handed to
             // mInitialize for Setting.xml.
-            List<string> ゴ = new List<string>();
+            List<string> settingList = new List<string>();
 
-            ゴ.Add("Password,," + "パスワード");
-            ゴ.Add("StartupPath,," + "ルートパスの位置 ブランク時はEXEのある所 通常使用しない");
+            settingList.Add("Password,," + "パスワード");
+            settingList.Add("StartupPath,," + "ルートパスの位置 ブランク時はEXEのある所 通常使用しない");
 
-            ゴ.Add("ToolStripColor,0," + "ToolStripの色パターン");
+            settingList.Add("ToolStripColor,0," + "ToolStripの色パターン");
 
-            ゴ.Add("KGo1_Titol,amazon.co.jp," + "簡易起動1のタイトル");
-            ゴ.Add("KGo1_Pgm,http://www.amazon.co.jp/exec/obidos/tg/browse/-/489986/?t=YOUR_ASSOCIATE_TAG," + "簡易起動1のプログラム");
+            settingList.Add("KGo1_Titol,amazon.co.jp," + "簡易起動1のタイトル");
+            settingList.Add("KGo1_Pgm,http://www.amazon.co.jp/exec/obidos/tg/browse/-/489986/?t=YOUR_ASSOCIATE_TAG," + "簡易起動1のプログラム");
 
-            ゴ.Add("KGo2_Titol,メモ帳," + "簡易起動2のタイトル");
-            ゴ.Add(@"KGo2_Pgm,C:\WINDOWS\system32\notepad.exe,簡易起動2のプログラム");
-            ゴ.Add("KGo3_Titol,," + "簡易起動3のタイトル");
-            ゴ.Add("KGo3_Pgm,," + "簡易起動3のプログラム");
+            settingList.Add("KGo2_Titol,メモ帳," + "簡易起動2のタイトル");
+            settingList.Add(@"KGo2_Pgm,C:\WINDOWS\system32\notepad.exe,簡易起動2のプログラム");
+            settingList.Add("KGo3_Titol,," + "簡易起動3のタイトル");
+            settingList.Add("KGo3_Pgm,," + "簡易起動3のプログラム");
 
-            ゴ.Add("KGo4_Titol,," + "簡易起動4のタイトル");
-            ゴ.Add("KGo4_Pgm,," + "簡易起動4のプログラム");
+            settingList.Add("KGo4_Titol,," + "簡易起動4のタイトル");
+            settingList.Add("KGo4_Pgm,," + "簡易起動4のプログラム");
 
-            ゴ.Add("KGo5_Titol,," + "簡易起動5のタイトル");
-            ゴ.Add("KGo5_Pgm,," + "簡易起動5のプログラム");
+            settingList.Add("KGo5_Titol,," + "簡易起動5のタイトル");
+            settingList.Add("KGo5_Pgm,," + "簡易起動5のプログラム");
 
-            ゴ.Add("StartDirectory,CrossDocument," + "起動時のDirectory名(パス無)");
+            settingList.Add("StartDirectory,CrossDocument," + "起動時のDirectory名(パス無)");
 
-            ゴ.Add("CellBorderStyle,Single," + "セルの境界線");
+            settingList.Add("CellBorderStyle,Single," + "セルの境界線");
 
-            ゴ.Add("RowsColor,-1," + "奇数行の色");
+            settingList.Add("RowsColor,-1," + "奇数行の色");
 
-            ゴ.Add("SelectFontColor,-65536," + "選択行のフォント色");
+            settingList.Add("SelectFontColor,-65536," + "選択行のフォント色");
 
-            ゴ.Add("FontStyle_Bold,None," + "選択行のフォント書体");
-            ゴ.Add("FontStyle_Italic,None," + "選択行のフォント書体");
+            settingList.Add("FontStyle_Bold,None," + "選択行のフォント書体");
+            settingList.Add("FontStyle_Italic,None," + "選択行のフォント書体");
 
-            ゴ.Add("InitialDirectory,," + "文書取込みPath");
+            settingList.Add("InitialDirectory,," + "文書取込みPath");
 
 
-            gSUB.mInitialize(AppConfig.SettingxmlPatch, ゴ);
+            gSUB.mInitialize(AppConfig.SettingxmlPatch, settingList);
 
             gRootFolderName = gSUB.mXmlStrGet(AppConfig.SettingxmlPatch, "StartDirectory", "CrossDocument");
 
@@ -491,8 +489,6 @@ namespace Crossdoc
 
         private void mColumnsSet()
         {
-            string selectCol = string.Empty;
-                //項目物理
             string selectCap = string.Empty;
                 //項目論理アプリケーション
             string columnspatch = AppConfig.StartupPath + "\\" + gParm.RootTaitol + "\\Columns.dat";
@@ -518,7 +514,6 @@ namespace Crossdoc
             for (int S = 0; S < DT_Colum.Count; S++)
             {
                 selectCap = DT_Colum.Rows[S]["HeaderText"].ToString();//項目論理アプリケーション
-                selectCol = DT_Colum.Rows[S]["Name"].ToString();//項目物理
 
                 toolStripComboBox_Filter項目.Items.Add(selectCap);
             }
@@ -629,7 +624,7 @@ namespace Crossdoc
 
         }
 
-        private void mAmazonss()
+        private void mAmazon検索()
         {
             // Empty keywords are ignored, and nothing is added to the history.
             if (toolStripComboBox_Amazon検索.Text == string.Empty)
@@ -652,8 +647,8 @@ namespace Crossdoc
 
         public string mAmazonUrlGet(int pKidx, string pKeyword)
         {
-            string ret = string.Empty; ;
-            string mode = string.Empty; ;
+            string ret = string.Empty;
+            string mode = string.Empty;
             string URL = @"http://www.amazon.co.jp/exec/obidos/external-search?tag=YOUR_ASSOCIATE_TAG&keyword=!keyword!&mode=!mode!";
 
 
