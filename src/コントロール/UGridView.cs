@@ -171,16 +171,16 @@ namespace Crossdoc.コントロール
                 Column.Name = DT_Colum.Rows[i]["Name"].ToString();
                 Column.Width = (int)DT_Colum.Rows[i]["Width"];
 
-                string alignemtn = DT_Colum.Rows[i]["Alignment"].ToString();
-                if (alignemtn == "NotSet")
+                string alignment = DT_Colum.Rows[i]["Alignment"].ToString();
+                if (alignment == "NotSet")
                 {
                     Column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.NotSet;
                 }
-                if (alignemtn == "MiddleLeft")
+                if (alignment == "MiddleLeft")
                 {
                     Column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 }
-                if (alignemtn == "MiddleRight")
+                if (alignment == "MiddleRight")
                 {
                     Column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     Column.DefaultCellStyle.Format = "N0";
@@ -276,7 +276,6 @@ namespace Crossdoc.コントロール
             row["User4"] = gDT_CrossTemp.Rows[0]["User4"];
             row["User5"] = gDT_CrossTemp.Rows[0]["User5"];
             row["パス"] = gDT_CrossTemp.Rows[0]["パス"];
-            row["ファイル名"] = gDT_CrossTemp.Rows[0]["ファイル名"];
             row["拡張子"] = gDT_CrossTemp.Rows[0]["拡張子"];
             row["サイズ"] = gDT_CrossTemp.Rows[0]["サイズ"];
             row["閲覧回数"] = gDT_CrossTemp.Rows[0]["閲覧回数"];
@@ -345,12 +344,12 @@ namespace Crossdoc.コントロール
 
 
 
-        private bool mProcessStart(string pFullPat)
+        private bool mProcessStart(string pFullPath)
         {
             bool bRtn = false;
             try
             {
-                System.Diagnostics.Process.Start(pFullPat);
+                System.Diagnostics.Process.Start(pFullPath);
             }
             catch
             {
@@ -425,7 +424,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 bRtn = true;
             }
             return bRtn;
@@ -570,7 +569,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -591,26 +590,26 @@ namespace Crossdoc.コントロール
                 DataRowView rec = (DataRowView)bindingSource1.Current;
 
                 string filename = rec.Row["ファイル名"].ToString();
-                string seisiki = rec.Row["拡張子"].ToString();
-                string tmax = string.Empty;
-                if (seisiki != string.Empty)
+                string extension = rec.Row["拡張子"].ToString();
+                string xmlName = string.Empty;
+                if (extension != string.Empty)
                 {
-                    tmax = filename + "." + seisiki + ".xml";
+                    xmlName = filename + "." + extension + ".xml";
                 }
                 else
                 {
-                    tmax = filename + ".xml";
+                    xmlName = filename + ".xml";
                 }
 
-                string fromPath = pFromFolder + @"\" + tmax;
-                string toPath = pToFolder + @"\" + tmax;
+                string fromPath = pFromFolder + @"\" + xmlName;
+                string toPath = pToFolder + @"\" + xmlName;
 
                 try
                 {
                     bool bRtn = true;
                     if (File.Exists(toPath))
                     {
-                        DialogResult DR = MessageBox.Show("「" + tmax + "」を上書きしますか ？",
+                        DialogResult DR = MessageBox.Show("「" + xmlName + "」を上書きしますか ？",
                                                 "Directory",
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Question);
@@ -632,7 +631,7 @@ namespace Crossdoc.コントロール
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -654,26 +653,26 @@ namespace Crossdoc.コントロール
                 DataRowView rec = (DataRowView)bindingSource1.Current;
 
                 string filename = rec.Row["ファイル名"].ToString();
-                string seisiki = rec.Row["拡張子"].ToString();
-                string tmax = string.Empty;
-                if (seisiki != string.Empty)
+                string extension = rec.Row["拡張子"].ToString();
+                string xmlName = string.Empty;
+                if (extension != string.Empty)
                 {
-                    tmax = filename + "." + seisiki + ".xml";
+                    xmlName = filename + "." + extension + ".xml";
                 }
                 else
                 {
-                    tmax = filename + ".xml";
+                    xmlName = filename + ".xml";
                 }
 
-                string fromPath = pFromFolder + @"\" + tmax;
-                string toPath = pToFolder + @"\" + tmax;
+                string fromPath = pFromFolder + @"\" + xmlName;
+                string toPath = pToFolder + @"\" + xmlName;
 
                 try
                 {
                     bool bRtn = true;
                     if (File.Exists(toPath))
                     {
-                        DialogResult DR = MessageBox.Show("「" + tmax + "」を上書きしますか ？",
+                        DialogResult DR = MessageBox.Show("「" + xmlName + "」を上書きしますか ？",
                                                 "Directory",
                                                 MessageBoxButtons.YesNo,
                                                 MessageBoxIcon.Question);
@@ -694,7 +693,7 @@ namespace Crossdoc.コントロール
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -812,7 +811,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             bindingSource1.EndEdit();
@@ -1218,15 +1217,15 @@ namespace Crossdoc.コントロール
 
         private void mフォント色の選択()
         {
-            Color gColor;
+            Color sColor;
             ColorDialog cd = new ColorDialog();
             cd.FullOpen = true;
             try
             {
                 if (cd.ShowDialog() == DialogResult.OK)
                 {
-                    gColor = cd.Color;
-                    toolStripSplitButton_フォントの色.ForeColor = gColor;
+                    sColor = cd.Color;
+                    toolStripSplitButton_フォントの色.ForeColor = sColor;
 
                 }
             }
@@ -1278,7 +1277,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             bindingSource1.EndEdit();
         }
@@ -1311,20 +1310,20 @@ namespace Crossdoc.コントロール
                 DataRowView rec = (DataRowView)bindingSource1.Current;
 
                 string filename = rec.Row["ファイル名"].ToString();
-                string seisiki = rec.Row["拡張子"].ToString();
-                string tmax = string.Empty;
-                if (seisiki != string.Empty)
+                string extension = rec.Row["拡張子"].ToString();
+                string xmlName = string.Empty;
+                if (extension != string.Empty)
                 {
-                    tmax = filename + "." + seisiki + ".xml";
+                    xmlName = filename + "." + extension + ".xml";
                 }
                 else
                 {
-                    tmax = filename + ".xml";
+                    xmlName = filename + ".xml";
                 }
 
-                if (File.Exists(gParm.SelectFullPath + @"\" + tmax))
+                if (File.Exists(gParm.SelectFullPath + @"\" + xmlName))
                 {
-                    File.Delete(gParm.SelectFullPath + @"\" + tmax);
+                    File.Delete(gParm.SelectFullPath + @"\" + xmlName);
                     bindingSource1.RemoveCurrent();
                 }
             }
@@ -1333,43 +1332,43 @@ namespace Crossdoc.コントロール
         private void m選択行複写()
         {
             string toPath = string.Empty;
-            MyFolderBrowserDialog gOF = new MyFolderBrowserDialog();
-            gOF.Set_Description = "複写先のフォルダを選択して下さい。";
-            gOF.Set_RootFolder = gParm.RootTaitol;
-            gOF.Set_RootFolderPath = AppConfig.StartupPath + @"\" + gParm.RootTaitol;
-            gOF.Set_ShowDialog = true;
-            gOF.ShowDialog();
+            MyFolderBrowserDialog dlg = new MyFolderBrowserDialog();
+            dlg.Set_Description = "複写先のフォルダを選択して下さい。";
+            dlg.Set_RootFolder = gParm.RootTaitol;
+            dlg.Set_RootFolderPath = AppConfig.StartupPath + @"\" + gParm.RootTaitol;
+            dlg.Set_ShowDialog = true;
+            dlg.ShowDialog();
 
-            if (gOF.Get_return)
+            if (dlg.Get_return)
             {
-                toPath = gOF.Get_SelectedPath;
+                toPath = dlg.Get_SelectedPath;
                 if (gParm.SelectFullPath != toPath)
                 {
                     m行複写(gParm.SelectFullPath, toPath);
                 }
             }
-            gOF.Dispose();
+            dlg.Dispose();
         }
 
         private void m選択行移動()
         {
             string toPath = string.Empty;
-            MyFolderBrowserDialog gOF = new MyFolderBrowserDialog();
-            gOF.Set_Description = "移動先のフォルダを選択して下さい。";
-            gOF.Set_RootFolder = gParm.RootTaitol;
-            gOF.Set_RootFolderPath = AppConfig.StartupPath + @"\" + gParm.RootTaitol;
-            gOF.Set_ShowDialog = true;
-            gOF.ShowDialog();
+            MyFolderBrowserDialog dlg = new MyFolderBrowserDialog();
+            dlg.Set_Description = "移動先のフォルダを選択して下さい。";
+            dlg.Set_RootFolder = gParm.RootTaitol;
+            dlg.Set_RootFolderPath = AppConfig.StartupPath + @"\" + gParm.RootTaitol;
+            dlg.Set_ShowDialog = true;
+            dlg.ShowDialog();
 
-            if (gOF.Get_return)
+            if (dlg.Get_return)
             {
-                toPath = gOF.Get_SelectedPath;
+                toPath = dlg.Get_SelectedPath;
                 if (gParm.SelectFullPath != toPath)
                 {
                     m行移動(gParm.SelectFullPath, toPath);
                 }
             }
-            gOF.Dispose();
+            dlg.Dispose();
         }
 
         private void m選択行更新()
@@ -1394,7 +1393,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return;
             }
 
@@ -1585,7 +1584,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return;
             }
 
@@ -1604,7 +1603,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return;
             }
 
@@ -1712,9 +1711,8 @@ namespace Crossdoc.コントロール
         {
             List<string> lines = new List<string>();
 
-            string[] H = new string[13];
             string[] M = new string[14];
-            H = mHeadOut();
+            string[] H = mHeadOut();
 
             string htxt = mHtm出力_ヘッダ(H);
             lines.Add(htxt);
@@ -1746,8 +1744,7 @@ namespace Crossdoc.コントロール
                 M[12] = rec.Row["作成日時"].ToString();
                 M[13] = rec.Row["更新日時"].ToString();
 
-                string mtxt = string.Empty;
-                mtxt = mHtm出力_明細(M);
+                string mtxt = mHtm出力_明細(M);
                 lines.Add(mtxt);
 
             }
@@ -2293,13 +2290,12 @@ namespace Crossdoc.コントロール
 
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    rarry = new string[ofd.FileNames.Length];
                     rarry = ofd.FileNames;
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -84,9 +84,9 @@ namespace Crossdoc.コントロール
                 return;                       // 登録するものはないのでここまでです
             }
 
-            System.Windows.Forms.ListView.SelectedListViewItemCollection tmp = this.listView1.SelectedItems;
+            System.Windows.Forms.ListView.SelectedListViewItemCollection selectedItems = this.listView1.SelectedItems;
             // MultiSelect is off, so this loop handles at most one item.
-            foreach (System.Windows.Forms.ListViewItem lvi in tmp)
+            foreach (System.Windows.Forms.ListViewItem lvi in selectedItems)
             {
                 string srtPath = lvi.SubItems[1].Text;
                 this.m新規文書登録(srtPath, gParm.SelectFullPath);       // XMLファイルを新規に作成
@@ -117,8 +117,8 @@ namespace Crossdoc.コントロール
         /// </summary>
         private void button_全て登録_Click(object sender, EventArgs e)
         {
-            int tmp = this.listView1.Items.Count;
-            if (tmp == -1)
+            int numRows = this.listView1.Items.Count;
+            if (numRows == -1)
             {
                 return;                     // 登録するものはないのでここまでです
             }
@@ -132,7 +132,7 @@ namespace Crossdoc.コントロール
             // The loop walks backwards because removing item i shifts only the items after it, and
             // those have already been visited. Every file gets the same NO and User values, and
             // the same title if one was typed.
-            for (int i = tmp - 1; i >= 0; i--)
+            for (int i = numRows - 1; i >= 0; i--)
             {
                 string str = listView1.Items[i].SubItems[1].Text;         // SubItems[1]はフルパスです
                 this.m新規文書登録(str, gParm.SelectFullPath);            // XMLファイルを新規に作成
@@ -173,17 +173,14 @@ namespace Crossdoc.コントロール
         private void mColumnsGet()
         {
             CrossdocDataSet ds = new CrossdocDataSet();
-            CrossdocDataSet.DT_ColumnsDataTable tmp = new CrossdocDataSet.DT_ColumnsDataTable();
-
-            tmp.Clear();
             // Headers are matched by column Name. Names not listed here are ignored, and their
             // labels keep the designer text.
-            tmp = ds.mカラム取得(this.gParm.RootTaitol);
+            CrossdocDataSet.DT_ColumnsDataTable columns = ds.mカラム取得(this.gParm.RootTaitol);
 
-            for (int i = 0; i < tmp.Count; i++)
+            for (int i = 0; i < columns.Count; i++)
             {
-                string Name = tmp.Rows[i]["Name"].ToString();
-                string HeaderText = tmp.Rows[i]["HeaderText"].ToString();
+                string Name = columns.Rows[i]["Name"].ToString();
+                string HeaderText = columns.Rows[i]["HeaderText"].ToString();
 
                 if (Name == "NO")
                 {
@@ -225,7 +222,7 @@ namespace Crossdoc.コントロール
         private void mListViewSet()
         {
             this.listView1.Items.Clear();
-            System.Windows.Forms.ListViewItem listViewItem = new System.Windows.Forms.ListViewItem();
+            System.Windows.Forms.ListViewItem listViewItem;
 
             for (int i = 0; i < this.gPathFiles.Length; i++)
             {
@@ -260,20 +257,20 @@ namespace Crossdoc.コントロール
             string birthTime;
             string writeTime;
 
-            string File = Path.GetFileName(pFullPath);          // ファイル名をフルパスから取得
+            string fileName = Path.GetFileName(pFullPath);          // ファイル名をフルパスから取得
 
             // The entry name keeps the source extension, so "report.pdf" and "report.doc" get
             // separate entries. For example "C:\a\report.pdf" with save folder "D:\cat" gives
             // "D:\cat\report.pdf.xml".
-            string Save = File + ".xml";
+            string Save = fileName + ".xml";
             Save =  pSavePath + "\\" + Save;
 
             // An existing entry is overwritten only after the user confirms. Answering No returns
             // before any row is built or written.
-            if (System.IO.File.Exists(Save))
+            if (File.Exists(Save))
             {
                 DialogResult rs;
-                rs = MessageBox.Show(File + "を上書きしますか ？", "Directory", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                rs = MessageBox.Show(fileName + "を上書きしますか ？", "Directory", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (rs == DialogResult.No)
                 {
                     return false;                                // 登録を中止します
@@ -320,7 +317,7 @@ namespace Crossdoc.コントロール
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return retCode;                                  // 行が作れない時は既存の登録を残します
             }
 
@@ -330,14 +327,14 @@ namespace Crossdoc.コントロール
         }
 
 
-        private string mTitol(string pTitolt, string pPath)
+        private string mTitol(string pTitol, string pPath)
         {
             string retBuff = string.Empty;
             try
             {
-                if (pTitolt != string.Empty)
+                if (pTitol != string.Empty)
                 {
-                    retBuff = pTitolt;
+                    retBuff = pTitol;
                 }
                 else
                 {
@@ -395,8 +392,6 @@ namespace Crossdoc.コントロール
             string retBuff = string.Empty;
             try
             {
-                string pExtension = Path.GetExtension(pFileNameWithoutExtension);
-
                 retBuff = Path.GetFileNameWithoutExtension(pFileNameWithoutExtension);      // 拡張子を除いたファイル名を返す
             }
             catch { }
@@ -409,8 +404,6 @@ namespace Crossdoc.コントロール
             string retBuff = string.Empty;
             try
             {
-                string str = Path.GetExtension(pExtension);
-
                 retBuff = Path.GetExtension(pExtension);
                 // "report.pdf" gives "pdf". With no extension, Remove throws, and the catch
                 // returns the empty string already assigned.

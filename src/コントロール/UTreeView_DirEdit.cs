@@ -51,7 +51,6 @@ namespace Crossdoc.コントロール
 			set
 			{
 				this.gRootPath = value;
-				this.gRootDirName = this.gRootTaitol;
 				this.mフォルダ展開(this.gRootPath);
 			}
 		}
@@ -68,16 +67,14 @@ namespace Crossdoc.コントロール
 		private void mフォルダ展開(string pRoot)
 		{
 			Crossdoc.クラス.SUB sub = new Crossdoc.クラス.SUB();
-			TreeNode treeNode2 = new TreeNode();
 			this.treeView1.BeginUpdate();
 			this.treeView1.Nodes.Clear();
-			treeNode2.Nodes.Clear();
-			treeNode2 = sub.mDirectoryExpand(this.gRootTaitol,pRoot,this.treeView1);
-			treeNode2.Expand();
-			treeNode2.TreeView.Focus();
+			TreeNode rootNode = sub.mDirectoryExpand(this.gRootTaitol,pRoot,this.treeView1);
+			rootNode.Expand();
+			rootNode.TreeView.Focus();
 			// Selecting the node raises AfterSelect, which fills the gSelect fields that every
 			// operation works on.
-			this.treeView1.SelectedNode = treeNode2;
+			this.treeView1.SelectedNode = rootNode;
 			this.treeView1.EndUpdate();
 			Application.DoEvents();
 		}
@@ -132,7 +129,7 @@ namespace Crossdoc.コントロール
 					}
 					catch(Exception ex)
 					{
-						MessageBox.Show(ex.Message.ToString());
+						MessageBox.Show(ex.Message);
 					}
 				}
 				dlg.Dispose();	
@@ -168,7 +165,7 @@ namespace Crossdoc.コントロール
 				this.m移動Check();
 			}
 		}
-		//Add Cehck
+		//Add Check
 		private void m追加Check()
 		{
 			button_処理.Enabled = true;
@@ -177,7 +174,7 @@ namespace Crossdoc.コントロール
 			this.textBox1.ReadOnly = false;
 			this.textBox1.Text = string.Empty;
 		}
-		//Edit Cehck
+		//Edit Check
 		private void m修正Check()
 		{
 			button_処理.Enabled = true;
@@ -195,7 +192,7 @@ namespace Crossdoc.コントロール
 			this.textBox1.Text = this.gSelectLastDirName;
 			button_処理.Enabled = true;
 		}
-		//Delete Cehck
+		//Delete Check
 		private void m削除Check()
 		{
 			this.textBox1.ReadOnly = true;
@@ -212,7 +209,7 @@ namespace Crossdoc.コントロール
 		}
 	
 		
-		//MoveCehck
+		//MoveCheck
 		private void m移動Check()
 		{
 			this.textBox1.ReadOnly = true;
@@ -267,13 +264,13 @@ namespace Crossdoc.コントロール
 			}
 		}
 		//選択ノードのフルパス
-		public string mSelectFullPath(string pRootTaitol,string pRootPass,string pNodeFullPath)
+		public string mSelectFullPath(string pRootTaitol,string pRootPath,string pNodeFullPath)
 		{
-			string selectFullPass = pNodeFullPath;
+			string selectFullPath = pNodeFullPath;
 			int rootLeng = pRootTaitol.Length;
-			selectFullPass = selectFullPass.Remove(0,rootLeng);
-			selectFullPass = selectFullPass.Insert(0,pRootPass);
-			return selectFullPass;
+			selectFullPath = selectFullPath.Remove(0,rootLeng);
+			selectFullPath = selectFullPath.Insert(0,pRootPath);
+			return selectFullPath;
 		}
 		//Add処理
 		private void mDirectory追加処理()
@@ -608,7 +605,6 @@ namespace Crossdoc.コントロール
 		private bool     gEditBool;
 		private string   gRootTaitol;
 		private string   gRootPath;
-		private string   gRootDirName;
 		private TreeNode gSelectNode;
 		private string   gSelectPath;
 		private string   gSelectFullPath;
