@@ -11,7 +11,7 @@ using static Crossdoc.Tests.TestHelper;
 
 namespace Crossdoc.Tests
 {
-    /// <summary>Jobs 9 to 12, 15 and 18: register, open, edit, copy, move, delete and export entries.</summary>
+    /// <summary>Register, open, edit, copy, move, delete and export entries.</summary>
     public class EntryTests
     {
         private static CrossdocDataSet.DT_CrossdocDataTable mEntry(string pXml)

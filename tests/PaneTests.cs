@@ -7,7 +7,7 @@ using static Crossdoc.Tests.TestHelper;
 
 namespace Crossdoc.Tests
 {
-    /// <summary>Jobs 16, 19, 20 and 21: quick launch, panes, tray and help.</summary>
+    /// <summary>Quick launch, panes, tray and help.</summary>
     public class PaneTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using static Crossdoc.Tests.TestHelper;
 
 namespace Crossdoc.Tests
 {
-    /// <summary>Jobs 6 to 8: find text, column filter and the Amazon search.</summary>
+    /// <summary>Find text, column filter and the Amazon search.</summary>
     public class SearchTests
     {
         [Fact]

@@ -12,7 +12,7 @@ using static Crossdoc.Tests.TestHelper;
 
 namespace Crossdoc.Tests
 {
-    /// <summary>Jobs 13, 14, 17 and 22: row styles, column layout and titles, options, and what close saves.</summary>
+    /// <summary>Row styles, column layout and titles, options, and what close saves.</summary>
     public class SettingTests
     {
         private static void mReload(MainForm pForm)

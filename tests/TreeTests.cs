@@ -9,7 +9,7 @@ using static Crossdoc.Tests.TestHelper;
 
 namespace Crossdoc.Tests
 {
-    /// <summary>Jobs 2 to 5: browse, switch root, narrow the list, edit folders.</summary>
+    /// <summary>Browse, switch root, narrow the list, edit folders.</summary>
     public class TreeTests
     {
         private static TreeView mTree(Control pForm)
